@@ -1,0 +1,57 @@
+using System;
+using Microsoft.SmallBasic.Library;
+using Microsoft.SmallBasic.Library.Internal;
+
+
+/// <summary>
+/// Small Basic program state lives in static Primitive fields. Carpma counts right answers, Yanlis
+/// counts wrong ones, and neither is ever reset.
+/// </summary>
+internal sealed class _SmallBasicProgram
+{
+	static Primitive Carpma;
+	static Primitive Yanlis;
+	static Primitive Sayi1;
+	static Primitive Sayi2;
+	static Primitive cevap;
+
+	internal static void _Main()
+	{
+		SmallBasicApplication.BeginProgram();
+		// Starting at 99 means the congratulation shows from the first right answer onward. 99 + 1
+		// = 100 passes the > 99 check on the next round.
+		Carpma = (Primitive)99;
+		Yanlis = (Primitive)0;
+		while ((1 != 0)) {
+			if (Primitive.ConvertToBoolean(Carpma > (Primitive)99)) {
+				TextWindow.ForegroundColor = ((Primitive)"yellow");
+				TextWindow.WriteLine((Primitive)"Çarpmayı öğrenmişsiniz tebriklerrr!!!");
+			}
+			// GetRandomNumber(10) gives 1 to 10, so products range from 1 to 100.
+			Sayi1 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Primitive)10);
+			Sayi2 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Primitive)10);
+			TextWindow.Write(Sayi1);
+			TextWindow.Write((Primitive)"x");
+			TextWindow.Write(Sayi2);
+			TextWindow.Write((Primitive)"=");
+			// The same question repeats until answered right. Only that path breaks out.
+			while ((1 != 0)) {
+				cevap = TextWindow.ReadNumber();
+				if (Primitive.ConvertToBoolean(cevap == (Sayi1 * Sayi2))) {
+					Carpma = (Carpma + (Primitive)1);
+					TextWindow.ForegroundColor = ((Primitive)"green");
+					TextWindow.Write((Primitive)"doğru cevap=");
+					TextWindow.WriteLine(Carpma);
+					TextWindow.ForegroundColor = ((Primitive)"gray");
+					break;
+				}
+				Yanlis = (Yanlis + (Primitive)1);
+				TextWindow.ForegroundColor = ((Primitive)"red");
+				TextWindow.Write((Primitive)"Yanlış sayısı=");
+				TextWindow.WriteLine(Yanlis);
+				TextWindow.WriteLine((Primitive)"tekrar deneyin");
+				TextWindow.ForegroundColor = ((Primitive)"gray");
+			}
+		}
+	}
+}
