@@ -18,9 +18,7 @@ internal sealed class _SmallBasicProgram
 	internal static void _Main()
 	{
 		SmallBasicApplication.BeginProgram();
-		// Starting at 99 means the congratulation shows from the first right answer onward. 99 + 1
-		// = 100 passes the > 99 check on the next round.
-		Carpma = (Primitive)99;
+		Carpma = (Primitive)0;
 		Yanlis = (Primitive)0;
 		while ((1 != 0)) {
 			if (Primitive.ConvertToBoolean(Carpma > (Primitive)99)) {
