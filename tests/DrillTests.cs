@@ -23,13 +23,8 @@ public class DrillTests {
     }
 
     [Fact]
-    public void Carpma_congratulates_from_the_100th_right_answer_on_until_input_closes() {
-        using Process drill = Start("Carpma");
-        Give100RightAnswers(drill);
-        Assert.Equal("doğru cevap=100\nÇarpmayı öğrenmişsiniz tebriklerrr!!!\n", Answer(drill));
-        drill.StandardInput.Close();
-        Assert.True(drill.WaitForExit(10000));
-        Assert.Equal(0, drill.ExitCode);
+    public void Carpma_counts_answers_and_ends_after_100_right_ones() {
+        EndsAfter100("Carpma", "Çarpmayı öğrenmişsiniz tebriklerrr!!!");
     }
 
     private static void EndsAfter100(string name, string congratulation) {

@@ -24,6 +24,8 @@ internal sealed class _SmallBasicProgram
 			if (Primitive.ConvertToBoolean(Carpma > (Primitive)99)) {
 				TextWindow.ForegroundColor = ((Primitive)"yellow");
 				TextWindow.WriteLine((Primitive)"Çarpmayı öğrenmişsiniz tebriklerrr!!!");
+				TextWindow.ForegroundColor = ((Primitive)"gray");
+				Program.End();
 			}
 			// GetRandomNumber(10) gives 1 to 10, so products range from 1 to 100.
 			Sayi1 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Primitive)10);
