@@ -20,7 +20,7 @@ internal sealed class _SmallBasicProgram
 		SmallBasicApplication.BeginProgram();
 		Carpma = (Primitive)0;
 		Yanlis = (Primitive)0;
-		while ((1 != 0)) {
+		while (true) {
 			if (Primitive.ConvertToBoolean(Carpma > (Primitive)99)) {
 				TextWindow.ForegroundColor = ((Primitive)"yellow");
 				TextWindow.WriteLine((Primitive)"Çarpmayı öğrenmişsiniz tebriklerrr!!!");
@@ -35,7 +35,7 @@ internal sealed class _SmallBasicProgram
 			TextWindow.Write(Sayi2);
 			TextWindow.Write((Primitive)"=");
 			// The same question repeats until answered right. Only that path breaks out.
-			while ((1 != 0)) {
+			while (true) {
 				cevap = TextWindow.ReadNumber();
 				if (Primitive.ConvertToBoolean(cevap == (Sayi1 * Sayi2))) {
 					Carpma = (Carpma + (Primitive)1);
