@@ -4,12 +4,12 @@ using Microsoft.SmallBasic.Library.Internal;
 
 
 /// <summary>
-/// Small Basic program state lives in static Primitive fields. Carpma counts right answers, Yanlis
+/// Small Basic program state lives in static Primitive fields. Dogru counts right answers, Yanlis
 /// counts wrong ones, and neither is ever reset.
 /// </summary>
 internal sealed class _SmallBasicProgram
 {
-	static Primitive Carpma;
+	static Primitive Dogru;
 	static Primitive Yanlis;
 	static Primitive Sayi1;
 	static Primitive Sayi2;
@@ -18,10 +18,10 @@ internal sealed class _SmallBasicProgram
 	internal static void _Main()
 	{
 		SmallBasicApplication.BeginProgram();
-		Carpma = (Primitive)0;
+		Dogru = (Primitive)0;
 		Yanlis = (Primitive)0;
 		while (true) {
-			if (Primitive.ConvertToBoolean(Carpma > (Primitive)99)) {
+			if (Primitive.ConvertToBoolean(Dogru > (Primitive)99)) {
 				TextWindow.ForegroundColor = ((Primitive)"yellow");
 				TextWindow.WriteLine((Primitive)"Çarpmayı öğrenmişsiniz tebriklerrr!!!");
 				TextWindow.ForegroundColor = ((Primitive)"gray");
@@ -38,10 +38,10 @@ internal sealed class _SmallBasicProgram
 			while (true) {
 				cevap = TextWindow.ReadNumber();
 				if (Primitive.ConvertToBoolean(cevap == (Sayi1 * Sayi2))) {
-					Carpma = (Carpma + (Primitive)1);
+					Dogru = (Dogru + (Primitive)1);
 					TextWindow.ForegroundColor = ((Primitive)"green");
 					TextWindow.Write((Primitive)"doğru cevap=");
-					TextWindow.WriteLine(Carpma);
+					TextWindow.WriteLine(Dogru);
 					TextWindow.ForegroundColor = ((Primitive)"gray");
 					break;
 				}
