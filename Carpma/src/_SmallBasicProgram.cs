@@ -18,18 +18,18 @@ internal sealed class _SmallBasicProgram
 	internal static void _Main()
 	{
 		SmallBasicApplication.BeginProgram();
-		Dogru = (Primitive)0;
-		Yanlis = (Primitive)0;
+		Dogru = 0;
+		Yanlis = 0;
 		while (true) {
-			if (Primitive.ConvertToBoolean(Dogru > (Primitive)99)) {
+			if (Primitive.ConvertToBoolean(Dogru > 99)) {
 				TextWindow.ForegroundColor = ((Primitive)"yellow");
 				TextWindow.WriteLine((Primitive)"Çarpmayı öğrenmişsiniz tebriklerrr!!!");
 				TextWindow.ForegroundColor = ((Primitive)"gray");
 				Program.End();
 			}
 			// GetRandomNumber(10) gives 1 to 10, so products range from 1 to 100.
-			Sayi1 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Primitive)10);
-			Sayi2 = Microsoft.SmallBasic.Library.Math.GetRandomNumber((Primitive)10);
+			Sayi1 = Microsoft.SmallBasic.Library.Math.GetRandomNumber(10);
+			Sayi2 = Microsoft.SmallBasic.Library.Math.GetRandomNumber(10);
 			TextWindow.Write(Sayi1);
 			TextWindow.Write((Primitive)"x");
 			TextWindow.Write(Sayi2);
@@ -38,14 +38,14 @@ internal sealed class _SmallBasicProgram
 			while (true) {
 				cevap = TextWindow.ReadNumber();
 				if (Primitive.ConvertToBoolean(cevap == (Sayi1 * Sayi2))) {
-					Dogru = (Dogru + (Primitive)1);
+					Dogru = (Dogru + 1);
 					TextWindow.ForegroundColor = ((Primitive)"green");
 					TextWindow.Write((Primitive)"doğru cevap=");
 					TextWindow.WriteLine(Dogru);
 					TextWindow.ForegroundColor = ((Primitive)"gray");
 					break;
 				}
-				Yanlis = (Yanlis + (Primitive)1);
+				Yanlis = (Yanlis + 1);
 				TextWindow.ForegroundColor = ((Primitive)"red");
 				TextWindow.Write((Primitive)"Yanlış sayısı=");
 				TextWindow.WriteLine(Yanlis);
