@@ -49,6 +49,4 @@ internal sealed class _SmallBasicProgram {
             }
         }
     }
-    public _SmallBasicProgram() {
-    }
 }
